@@ -116,9 +116,6 @@ namespace Clocks
             {
                 c.tClock.Abort();
             }
-
-            // finally, exit the application
-            Application.Exit();
         }
 
         /// <summary>
