@@ -67,7 +67,7 @@ namespace Clocks
                 else
                 {
                     // simply send back if the label already exists in the current thread
-                    this.SetText(now.Hour + ":" + now.Minute);
+                    this.SetText(string.Format("{0} {1:d2}:{2:d2}", location, now.Hour, now.Minute));
                 }
 
                 // sleep for a second in the background thread
