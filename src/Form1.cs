@@ -250,7 +250,7 @@ namespace Clocks
         {
             foreach (myClock c in this.clocks)
             {
-                Label myLabel = c.l;
+                Label myLabel = c.label;
                 if (myLabel.Equals(s))
                 {
                     DateTime now = DateTime.Now;

@@ -11,7 +11,7 @@ namespace Clocks
         public delegate void SetTextCallback(string text);
 
         // declare class-level variables
-        public Label l;
+        public Label label;
         public TimeZoneInfo tzi;
         public Thread tClock;
         /// <summary>
@@ -23,7 +23,7 @@ namespace Clocks
         // constructor
         public myClock(Label myLabel, TimeZoneInfo tzi, string location)
         {
-            l = myLabel;
+            label = myLabel;
             this.tzi = tzi;
             // The thread is created unstarted, and Form1 starts it. It is a foreground thread, so
             // it must end before the process can exit.
@@ -35,7 +35,7 @@ namespace Clocks
         // method to set the label text; used through Invoke from the clock thread
         private void SetText(string text)
         {
-            l.Text = text;
+            label.Text = text;
         }
 
         // method to stop the clock thread
@@ -59,10 +59,10 @@ namespace Clocks
 
                 // On the clock thread InvokeRequired is true, and Invoke blocks until the UI
                 // thread has set the text. For example, 9:05 in Bragg becomes "Bragg 09:05".
-                if (l.InvokeRequired)
+                if (label.InvokeRequired)
                 {
                     // typical invocation/delegation
-                    l.Invoke(new SetTextCallback(this.SetText), new object[] { string.Format("{0} {1:d2}:{2:d2}", location, now.Hour, now.Minute) });
+                    label.Invoke(new SetTextCallback(this.SetText), new object[] { string.Format("{0} {1:d2}:{2:d2}", location, now.Hour, now.Minute) });
                 }
                 else
                 {
