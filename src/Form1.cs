@@ -246,12 +246,11 @@ namespace Clocks
         /// Finds the clock by label reference and returns an empty string when the sender belongs
         /// to no clock in the list.
         /// </summary>
-        private string dtg(object s)
+        private string dtg(object sender)
         {
             foreach (myClock c in this.clocks)
             {
-                Label myLabel = c.label;
-                if (myLabel.Equals(s))
+                if (c.label.Equals(sender))
                 {
                     DateTime now = DateTime.Now;
                     now = TimeZoneInfo.ConvertTime(now, TimeZoneInfo.Local, c.tzi);
