@@ -59,15 +59,16 @@ namespace Clocks
 
                 // On the clock thread InvokeRequired is true, and Invoke blocks until the UI
                 // thread has set the text. For example, 9:05 in Bragg becomes "Bragg 09:05".
+                string text = string.Format("{0} {1:d2}:{2:d2}", location, now.Hour, now.Minute);
                 if (label.InvokeRequired)
                 {
                     // typical invocation/delegation
-                    label.Invoke(new SetTextCallback(this.SetText), new object[] { string.Format("{0} {1:d2}:{2:d2}", location, now.Hour, now.Minute) });
+                    label.Invoke(new SetTextCallback(this.SetText), new object[] { text });
                 }
                 else
                 {
                     // simply send back if the label already exists in the current thread
-                    this.SetText(string.Format("{0} {1:d2}:{2:d2}", location, now.Hour, now.Minute));
+                    this.SetText(text);
                 }
 
                 // sleep for a second in the background thread
